@@ -12,7 +12,7 @@ namespace Example
     {
         public static int Main(string[] args)
         {
-            Type type = args.Length == 1 ? typeof(AccessToken).Assembly.GetType("MangerModel." + args[0]) : null;
+            Type type = args.Length > 0 ? typeof(AccessToken).Assembly.GetType("MangerModel." + args[0]) : null;
             if (type == null)
             {
                 Console.Error.WriteLine("unknown model: give one name under MangerModel, e.g. ClientSection.ClientTableViewModel");
